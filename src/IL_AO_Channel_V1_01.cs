@@ -3,7 +3,7 @@ using System.Iec61131Lib.__1STD;
 namespace ProConOS_eCLR {
 [FUNCTION_BLOCK]
 public class IL_AO_Channel_V1_01 {
-	public float rNormValue = new float();
+	public float rNormValue = 0;
 	public float rHI_Limit = 0;
 	public float rLO_Limit = 0;
 	public ST_Value udtChannel = new ST_Value();
